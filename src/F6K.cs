@@ -3064,7 +3064,7 @@ namespace DDUtil_V3
 
         }
 
-        private void F6BandChange()
+        internal void F6BandChange()
         {
             try
             {

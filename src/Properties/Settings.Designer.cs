@@ -3,6 +3,14 @@ namespace DDUtil_V3.Properties {
     
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
         [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
@@ -868,6 +876,622 @@ namespace DDUtil_V3.Properties {
             }
             set {
                 this["chkFWb"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ModeChg {
+            get {
+                return ((bool)(this["ModeChg"]));
+            }
+            set {
+                this["ModeChg"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalAO7b {
+            get {
+                return ((int)(this["SatTxCalAO7b"]));
+            }
+            set {
+                this["SatTxCalAO7b"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalAO73 {
+            get {
+                return ((int)(this["SatTxCalAO73"]));
+            }
+            set {
+                this["SatTxCalAO73"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalFO29 {
+            get {
+                return ((int)(this["SatTxCalFO29"]));
+            }
+            set {
+                this["SatTxCalFO29"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalXW2a {
+            get {
+                return ((int)(this["SatTxCalXW2a"]));
+            }
+            set {
+                this["SatTxCalXW2a"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalXW2b {
+            get {
+                return ((int)(this["SatTxCalXW2b"]));
+            }
+            set {
+                this["SatTxCalXW2b"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalXW2c {
+            get {
+                return ((int)(this["SatTxCalXW2c"]));
+            }
+            set {
+                this["SatTxCalXW2c"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalXW2d {
+            get {
+                return ((int)(this["SatTxCalXW2d"]));
+            }
+            set {
+                this["SatTxCalXW2d"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SatTxCalXW2f {
+            get {
+                return ((int)(this["SatTxCalXW2f"]));
+            }
+            set {
+                this["SatTxCalXW2f"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("000")]
+        public string TXlines {
+            get {
+                return ((string)(this["TXlines"]));
+            }
+            set {
+                this["TXlines"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 0, 0, 0")]
+        public global::System.Drawing.Rectangle WindowPosSatCal {
+            get {
+                return ((global::System.Drawing.Rectangle)(this["WindowPosSatCal"]));
+            }
+            set {
+                this["WindowPosSatCal"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Normal")]
+        public global::System.Windows.Forms.FormWindowState WindowStateSatCal {
+            get {
+                return ((global::System.Windows.Forms.FormWindowState)(this["WindowStateSatCal"]));
+            }
+            set {
+                this["WindowStateSatCal"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2")]
+        public int cboAmpFollow {
+            get {
+                return ((int)(this["cboAmpFollow"]));
+            }
+            set {
+                this["cboAmpFollow"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int cboTstepSSB {
+            get {
+                return ((int)(this["cboTstepSSB"]));
+            }
+            set {
+                this["cboTstepSSB"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int cboTstepCW {
+            get {
+                return ((int)(this["cboTstepCW"]));
+            }
+            set {
+                this["cboTstepCW"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int cboTstepDIGI {
+            get {
+                return ((int)(this["cboTstepDIGI"]));
+            }
+            set {
+                this["cboTstepDIGI"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int cboTstepAM {
+            get {
+                return ((int)(this["cboTstepAM"]));
+            }
+            set {
+                this["cboTstepAM"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkAutoExpert {
+            get {
+                return ((bool)(this["chkAutoExpert"]));
+            }
+            set {
+                this["chkAutoExpert"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkCWS {
+            get {
+                return ((bool)(this["chkCWS"]));
+            }
+            set {
+                this["chkCWS"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkDebug {
+            get {
+                return ((bool)(this["chkDebug"]));
+            }
+            set {
+                this["chkDebug"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkKnob {
+            get {
+                return ((bool)(this["chkKnob"]));
+            }
+            set {
+                this["chkKnob"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkPttDetect {
+            get {
+                return ((bool)(this["chkPttDetect"]));
+            }
+            set {
+                this["chkPttDetect"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkTuneDetect {
+            get {
+                return ((bool)(this["chkTuneDetect"]));
+            }
+            set {
+                this["chkTuneDetect"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkTSdefA {
+            get {
+                return ((bool)(this["chkTSdefA"]));
+            }
+            set {
+                this["chkTSdefA"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkTSdefB {
+            get {
+                return ((bool)(this["chkTSdefB"]));
+            }
+            set {
+                this["chkTSdefB"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkUsb8 {
+            get {
+                return ((bool)(this["chkUsb8"]));
+            }
+            set {
+                this["chkUsb8"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool chkUsb8VfoB {
+            get {
+                return ((bool)(this["chkUsb8VfoB"]));
+            }
+            set {
+                this["chkUsb8VfoB"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool chkF6Pwr {
+            get {
+                return ((bool)(this["chkF6Pwr"]));
+            }
+            set {
+                this["chkF6Pwr"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string txtSSB {
+            get {
+                return ((string)(this["txtSSB"]));
+            }
+            set {
+                this["txtSSB"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string txtDIGL {
+            get {
+                return ((string)(this["txtDIGL"]));
+            }
+            set {
+                this["txtDIGL"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string txtDIGU {
+            get {
+                return ((string)(this["txtDIGU"]));
+            }
+            set {
+                this["txtDIGU"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string txtRTTY {
+            get {
+                return ((string)(this["txtRTTY"]));
+            }
+            set {
+                this["txtRTTY"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public string txtDIGLbf {
+            get {
+                return ((string)(this["txtDIGLbf"]));
+            }
+            set {
+                this["txtDIGLbf"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("999")]
+        public string txtPttOn {
+            get {
+                return ((string)(this["txtPttOn"]));
+            }
+            set {
+                this["txtPttOn"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("999")]
+        public string txtPttOff {
+            get {
+                return ((string)(this["txtPttOff"]));
+            }
+            set {
+                this["txtPttOff"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("999")]
+        public string txtTuneOn {
+            get {
+                return ((string)(this["txtTuneOn"]));
+            }
+            set {
+                this["txtTuneOn"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("999")]
+        public string txtTuneOff {
+            get {
+                return ((string)(this["txtTuneOff"]));
+            }
+            set {
+                this["txtTuneOff"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string cboHeros {
+            get {
+                return ((string)(this["cboHeros"]));
+            }
+            set {
+                this["cboHeros"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string cboKAT {
+            get {
+                return ((string)(this["cboKAT"]));
+            }
+            set {
+                this["cboKAT"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string cboUsb8 {
+            get {
+                return ((string)(this["cboUsb8"]));
+            }
+            set {
+                this["cboUsb8"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1:5002")]
+        public string CatAddress {
+            get {
+                return ((string)(this["CatAddress"]));
+            }
+            set {
+                this["CatAddress"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1:7300")]
+        public string CwsAddress {
+            get {
+                return ((string)(this["CwsAddress"]));
+            }
+            set {
+                this["CwsAddress"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BCastAddress {
+            get {
+                return ((string)(this["BCastAddress"]));
+            }
+            set {
+                this["BCastAddress"] = value;
+            }
+        }
+        
+        [global::System.Configuration.SettingsProvider(typeof(PortableSettingsProvider))]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SettingsManageability(global::System.Configuration.SettingsManageability.Roaming)]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("888")]
+        public int lptPort {
+            get {
+                return ((int)(this["lptPort"]));
+            }
+            set {
+                this["lptPort"] = value;
             }
         }
     }
