@@ -36,7 +36,7 @@ namespace DDUtil_V3
         private string kpaFault = "False";
         private List<bcdData> bcdList = new List<bcdData>();
         private static readonly object logLock = new object();
-        private string appDir = AppDomain.CurrentDomain.BaseDirectory;
+        private string appDir = Path.GetDirectoryName(typeof(Setup).Assembly.Location);
 
         private delegate void SetTextCallback(string text);
 

@@ -19,6 +19,7 @@ if [ $# -gt 0 ] && [ -f "$1" ]; then status=$(readlink -f "$1"); shift; fi
 exe_dir=$top/src/bin/Debug/net48
 standin=$top/stubs/RadioStandIn/bin/Debug/net48/RadioStandIn.exe
 
+bash "$top/.ci/install"
 [ -f "$exe_dir/DDUtil_V3.exe" ] && [ -f "$standin" ] || dotnet build "$top/DDUtil_V3.sln" -v q
 [ -f "$exe_dir/libinpout32.so" ] || cc -shared -fPIC -o "$exe_dir/libinpout32.so" "$top/stubs/inpout32.c"
 [ -f "$exe_dir/libptyserial.so" ] || cc -shared -fPIC -o "$exe_dir/libptyserial.so" "$top/stubs/ptyserial.c" -ldl

@@ -13,7 +13,7 @@ namespace DDUtil_V3.Properties
     /// </summary>
     public class PortableSettingsProvider : SettingsProvider
     {
-        public static string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDUtil_V3.settings");
+        public static string SettingsFile = Path.Combine(Path.GetDirectoryName(typeof(PortableSettingsProvider).Assembly.Location), "DDUtil_V3.settings");
 
         public override string ApplicationName
         {
