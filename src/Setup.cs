@@ -138,7 +138,8 @@ namespace DDUtil_V3
 
         public void DoKAT500(string freq)
         {
-            PortWrite(KATport, "F" + (Convert.ToInt64(freq) / 1000) + ";");
+            long hz;
+            if (long.TryParse(freq, out hz)) PortWrite(KATport, "F" + (hz / 1000) + ";");
         }
 
         public void DoA2kAmp(string freq) { PortWrite(A2kPort, "FA" + freq + ";"); }
