@@ -123,6 +123,11 @@ namespace Tests
             f.Radio("meter fwdpwr=50 swr=1.54 patemp=40.2 volts=13.6");
             Until(() => f.Ui(() => setup.txtVolts.Text) == "13.9");
             Assert.Equal(new[] { "100", "1.5", "40.2" }, f.Ui(() => new[] { setup.txtFwd.Text, setup.txtSwr.Text, setup.txtTemp.Text }));
+            int version = f6k.ssdrVersion;
+            f6k.ssdrVersion = 2040900;
+            f.Radio("meter volts=13.7");
+            Until(() => f.Ui(() => setup.txtVolts.Text) == "3.5");
+            f6k.ssdrVersion = version;
 
             f.Radio(Enumerable.Repeat("meter s0=-100", 29).Concat(new[] { "meter s0=-80" }).ToArray());
             Until(() => f.Ui(() => misc.txtSMeter0StdPk.Text) == "S7");
