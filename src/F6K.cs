@@ -230,7 +230,7 @@ namespace DDUtil_V3
                 {
                     Setup.stSetup.Invoke(new MethodInvoker(delegate { Setup.stSetup.DataGrid1.Rows.Add(_newRow); }));
                 }
-                else Setup.stSetup.DataGrid1.DataSource = _newRow;
+                else Setup.stSetup.DataGrid1.Rows.Add(_newRow);
             }
 
             // The radio is stored before CreateClient because CreateClient subscribes through
@@ -512,7 +512,7 @@ namespace DDUtil_V3
                             if (slice0.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             Setup.stSetup.State["_ZZPC"] = this_radio.RFPower.ToString();
                             _dspFilter0 = slice0.FilterHigh - slice0.FilterLow;
-                            Setup.stSetup.State["_ZZFI"] = FilterToZZFI(_mode0, _dspFilter0.ToString());
+                            Setup.stSetup.State["_ZZFI"] = FilterToZZFI(slice0.DemodMode, _dspFilter0.ToString());
                             _RXmode = _mode0 = Setup.stSetup.memMode = slice0.DemodMode;
                             Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode0);
                             F6ModeChange();
@@ -521,13 +521,11 @@ namespace DDUtil_V3
                             // Tells the knob which slice it is driving; the three digits are the
                             // slice index in binary (0 gives 000, 5 gives 101).
                             if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I000;");
-                            // The transmit mode is taken before the IsTransmitSlice check below,
-                            // so it uses whatever transmit slice was set earlier.
+                            if (slice0.IsTransmitSlice) _TXactiveSlice = 0;
                             if (_TXactiveSlice == 0) _TXmode = _mode0;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice0.IsTransmitSlice) _TXactiveSlice = 0;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -565,11 +563,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoB;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I001;");
                             }
+                            if (slice1.IsTransmitSlice) _TXactiveSlice = 1;
                             if (_TXactiveSlice == 1) _TXmode = _mode1;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice1.IsTransmitSlice) _TXactiveSlice = 1;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -591,8 +589,7 @@ namespace DDUtil_V3
                             if (slice2.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice2.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode2 = Setup.stSetup.memMode = slice2.DemodMode;
-                            // Slices 2 to 7 all write _f6mode0.
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode2);
+                            F6ModeToF6Index(_mode2);
                             F6ModeChange();
                             _freq2 = slice2.Freq;
                             Setup.stSetup.vfoC = FreqToCat(slice2.Freq);
@@ -601,11 +598,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoC;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I010;");
                             }
+                            if (slice2.IsTransmitSlice) _TXactiveSlice = 2;
                             if (_TXactiveSlice == 2) _TXmode = _mode2;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice2.IsTransmitSlice) _TXactiveSlice = 2;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -627,7 +624,7 @@ namespace DDUtil_V3
                             if (slice3.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice3.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode3 = Setup.stSetup.memMode = slice3.DemodMode;
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode3);
+                            F6ModeToF6Index(_mode3);
                             F6ModeChange();
                             _freq3 = slice3.Freq;
                             Setup.stSetup.vfoD = FreqToCat(slice3.Freq);
@@ -636,11 +633,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoD;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I011;");
                             }
+                            if (slice3.IsTransmitSlice) _TXactiveSlice = 3;
                             if (_TXactiveSlice == 3) _TXmode = _mode3;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice3.IsTransmitSlice) _TXactiveSlice = 3;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -662,7 +659,7 @@ namespace DDUtil_V3
                             if (slice4.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice4.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode4 = Setup.stSetup.memMode = slice4.DemodMode;
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode4);
+                            F6ModeToF6Index(_mode4);
                             F6ModeChange();
                             _freq4 = slice4.Freq;
                             Setup.stSetup.vfoE = FreqToCat(slice4.Freq);
@@ -671,11 +668,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoE;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I100;");
                             }
+                            if (slice4.IsTransmitSlice) _TXactiveSlice = 4;
                             if (_TXactiveSlice == 4) _TXmode = _mode4;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice4.IsTransmitSlice) _TXactiveSlice = 4;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -697,7 +694,7 @@ namespace DDUtil_V3
                             if (slice5.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice5.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode5 = Setup.stSetup.memMode = slice5.DemodMode;
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode5);
+                            F6ModeToF6Index(_mode5);
                             F6ModeChange();
                             _freq5 = slice5.Freq;
                             Setup.stSetup.vfoF = FreqToCat(slice5.Freq);
@@ -706,11 +703,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoF;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I101;");
                             }
+                            if (slice5.IsTransmitSlice) _TXactiveSlice = 5;
                             if (_TXactiveSlice == 5) _TXmode = _mode5;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice5.IsTransmitSlice) _TXactiveSlice = 5;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -732,7 +729,7 @@ namespace DDUtil_V3
                             if (slice6.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice6.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode6 = Setup.stSetup.memMode = slice6.DemodMode;
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode6);
+                            F6ModeToF6Index(_mode6);
                             F6ModeChange();
                             _freq6 = slice6.Freq;
                             Setup.stSetup.vfoG = FreqToCat(slice6.Freq);
@@ -741,11 +738,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoG;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I110;");
                             }
+                            if (slice6.IsTransmitSlice) _TXactiveSlice = 6;
                             if (_TXactiveSlice == 6) _TXmode = _mode6;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice6.IsTransmitSlice) _TXactiveSlice = 6;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -767,7 +764,7 @@ namespace DDUtil_V3
                             if (slice7.RITOn) Misc.stMisc.SetbtnRIT("ON"); else Misc.stMisc.SetbtnRIT("OFF");
                             if (slice7.XITOn) Misc.stMisc.SetbtnXIT("ON"); else Misc.stMisc.SetbtnXIT("OFF");
                             _RXmode = _mode7 = Setup.stSetup.memMode = slice7.DemodMode;
-                            Setup.stSetup._f6mode0 = F6ModeToF6Index(_mode7);
+                            F6ModeToF6Index(_mode7);
                             F6ModeChange();
                             _freq7 = slice7.Freq;
                             Setup.stSetup.vfoH = FreqToCat(slice7.Freq);
@@ -776,11 +773,11 @@ namespace DDUtil_V3
                                 _RXfreq = Setup.stSetup.vfoH;
                                 if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I111;");
                             }
+                            if (slice7.IsTransmitSlice) _TXactiveSlice = 7;
                             if (_TXactiveSlice == 7) _TXmode = _mode7;
                             SetTXfreq();
                             FreqToBand();
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
-                            if (slice7.IsTransmitSlice) _TXactiveSlice = 7;
                             Setup.stSetup.freqTimer.Start();
                             Misc.stMisc.SetSplit("0");
                             break;
@@ -1132,8 +1129,9 @@ namespace DDUtil_V3
                                 break;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        Setup.stSetup.WriteError(ex, "Slice " + s.Index);
                     }
                 }
             }
@@ -1552,8 +1550,7 @@ namespace DDUtil_V3
                         if (_oldmode1 == slice1.DemodMode) return;
                         _mode1 = Setup.stSetup.memMode = _oldmode1 = slice1.DemodMode;
                         Setup.stSetup._f6mode1 = F6ModeToF6Index(_mode1);
-                        // _oldmode1 was just set to _mode1, so this block never runs.
-                        if (_RXactiveSlice == 1 && _oldmode1 != _mode1)
+                        if (_RXactiveSlice == 1)
                         {
                             _RXmode = _mode1;
                             F6TuneStep(_mode1);
@@ -1601,7 +1598,7 @@ namespace DDUtil_V3
                             Setup.stSetup.DoBandChg(Setup.stSetup.band);
                             Setup.stSetup.freqTimer.Start();
                             // Split is shown only when both slices are below 55 MHz.
-                            bool freqTest = !((slice0.Freq < 55) && (slice1.Freq < 55));
+                            bool freqTest = slice0 == null || !((slice0.Freq < 55) && (slice1.Freq < 55));
                             if (!freqTest) { Misc.stMisc.SetSplit("1"); }
                         }
                         break;
@@ -1739,7 +1736,7 @@ namespace DDUtil_V3
                         if (_oldmode2 == slice2.DemodMode) return;
                         _mode2 = Setup.stSetup.memMode = _oldmode2 = slice2.DemodMode;
                         F6ModeToF6Index(_mode2);
-                        if (_RXactiveSlice == 2 && _oldmode2 != _mode2)
+                        if (_RXactiveSlice == 2)
                         {
                             F6TuneStep(_mode2);
                             F6ModeChange();
@@ -1914,7 +1911,7 @@ namespace DDUtil_V3
                         if (_oldmode3 == slice3.DemodMode) return;
                         _mode3 = Setup.stSetup.memMode = _oldmode3 = slice3.DemodMode;
                         F6ModeToF6Index(_mode3);
-                        if (_RXactiveSlice == 3 && _oldmode3 != _mode3)
+                        if (_RXactiveSlice == 3)
                         {
                             F6TuneStep(_mode3);
                             F6ModeChange();
@@ -2084,7 +2081,7 @@ namespace DDUtil_V3
                         if (_oldmode4 == slice4.DemodMode) return;
                         _mode4 = Setup.stSetup.memMode = _oldmode4 = slice4.DemodMode;
                         F6ModeToF6Index(_mode4);
-                        if (_RXactiveSlice == 4 && _oldmode4 != _mode4)
+                        if (_RXactiveSlice == 4)
                         {
                             F6TuneStep(_mode4);
                             F6ModeChange();
@@ -2256,7 +2253,7 @@ namespace DDUtil_V3
                         if (_oldmode5 == slice5.DemodMode) return;
                         _mode5 = Setup.stSetup.memMode = _oldmode5 = slice5.DemodMode;
                         F6ModeToF6Index(_mode5);
-                        if (_RXactiveSlice == 5 && _oldmode5 != _mode5)
+                        if (_RXactiveSlice == 5)
                         {
                             F6TuneStep(_mode5);
                             F6ModeChange();
@@ -2429,7 +2426,7 @@ namespace DDUtil_V3
                         if (_oldmode6 == slice6.DemodMode) return;
                         _mode6 = Setup.stSetup.memMode = _oldmode6 = slice6.DemodMode;
                         F6ModeToF6Index(_mode6);
-                        if (_RXactiveSlice == 6 && _oldmode6 != _mode6)
+                        if (_RXactiveSlice == 6)
                         {
                             F6TuneStep(_mode6);
                             F6ModeChange();
@@ -2600,7 +2597,7 @@ namespace DDUtil_V3
                         if (_oldmode7 == slice7.DemodMode) return;
                         _mode7 = Setup.stSetup.memMode = _oldmode7 = slice7.DemodMode;
                         F6ModeToF6Index(_mode7);
-                        if (_RXactiveSlice == 7 && _oldmode7 != _mode7)
+                        if (_RXactiveSlice == 7)
                         {
                             F6TuneStep(_mode7);
                             F6ModeChange();
@@ -2754,9 +2751,10 @@ namespace DDUtil_V3
             // Nothing is sent until a transmit frequency is known.
             if (string.IsNullOrEmpty(_TXfreq)) return;
 
-            if (set.chkCWS && Setup.stSetup.formLoaded)
+            // Skipped while slice 0 is removed, which also clears VFO A.
+            if (set.chkCWS && Setup.stSetup.formLoaded && slice0 != null)
             {
-                // Assumes slice 0 and its panadapter exist.
+                // Assumes slice 0's panadapter exists.
                 string vfoCal = FreqToCat(slice0.Panadapter.CenterFreq);
                 Setup.stSetup.tc.WriteLine("SKIMMER/LO_FREQ " + vfoCal.TrimStart(new Char[] { '0' }));
                 // VFO A must be 11 digits; it is sent as kHz with three decimals. Example:

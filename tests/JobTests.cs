@@ -41,9 +41,16 @@ namespace Tests
             Assert.Equal(new[] { "SDR", "StandIn", "0001-0001", "127.0.0.1" }, row);
             Assert.Equal(new[] { 0, 1 }, f6k.this_radio.SliceList.Select(s => s.Index).OrderBy(i => i));
 
+            // Connecting while slice 1 transmits, with no transmit slice known yet as at the start.
+            f.Radio("slice 0 IsTransmitSlice=0", "slice 1 IsTransmitSlice=1");
+            Until(() => f6k._TXactiveSlice == 1);
+            f6k._TXactiveSlice = 0;
             f.Ui(() => setup.DataGrid1_CellDoubleClick(null, new DataGridViewCellEventArgs(0, 0)));
             Assert.Equal("0001-0001", f6k._sn);
             Assert.Same(API.RadioList[0], f6k.this_radio);
+            Assert.Equal(new[] { "CW", setup.vfoB }, new[] { f6k._TXmode, f6k._TXfreq });
+            f.Radio("slice 1 IsTransmitSlice=0", "slice 0 IsTransmitSlice=1");
+            Until(() => f6k._TXactiveSlice == 0);
 
             f6k._sn = "9999";
             f.Main.BeginInvoke(new Action(f6k.SelectRadio));
@@ -81,12 +88,14 @@ namespace Tests
         {
             set.txtWtchDogTime = "2";
             f.Ui(() => setup.chkDog.Checked = true);
-            f.Radio("radio InterlockState=Transmitting");
-            Until(() => setup.watchDog.Enabled);
+            // The CWPitch line is read after every handler of the first is done (reconnecting
+            // from the grid subscribes them twice), so none sets the interval again below.
+            f.Radio("radio InterlockState=Transmitting", "radio CWPitch=601");
+            Until(() => setup.watchDog.Enabled && f6k.this_radio.CWPitch == 601);
             Assert.Equal(120000, setup.watchDog.Interval);
             f.Expect("cat", "ZZTX0;", () => setup.watchDog.Interval = 50);
             Assert.True(setup.wdWarn);
-            f.Radio("radio InterlockState=Ready");
+            f.Radio("radio InterlockState=Ready CWPitch=600");
             Until(() => !f6k._mox);
             f.Ui(() => setup.chkDog.Checked = false);
         }
@@ -97,7 +106,9 @@ namespace Tests
             set.chkTSdefA = true; set.cboTstepSSB = 4;
             f.Expect("knob", "I001;", () => f.Radio("slice 0 Active=0", "slice 1 Active=1"));
             Until(() => f.Ui(() => misc.btnSlice.Text) == "1");
-            f.Expect("knob", "I000;", () => f.Radio("slice 1 Active=0", "slice 0 DemodMode=USB FilterLow=100 FilterHigh=2800 AGCMode=Fast Active=1"));
+            f.Radio("slice 1 DemodMode=USB");
+            Until(() => f6k._RXmode == "USB" && f.Ui(() => setup.cboTstepA.SelectedIndex) == 4);
+            f.Expect("knob", "I000;", () => f.Radio("slice 1 DemodMode=CW", "slice 1 Active=0", "slice 0 DemodMode=USB FilterLow=100 FilterHigh=2800 AGCMode=Fast Active=1"));
             Until(() => f.Ui(() => setup.cboTstepA.SelectedIndex) == 4);
             Assert.Equal(4, set.cboTstepA);
             Assert.Equal("03", setup.State["_ZZFI"]);
@@ -154,6 +165,13 @@ namespace Tests
             double offset = (Convert.ToInt64(setup.vfoB) - Convert.ToInt64(setup.vfoA)) / 1000.0;
             Until(() => f.Ui(() => misc.txtSplitOff.Text) == offset.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture));
             f.Ui(() => { misc.SetSplit("0"); setup.chkLPT.Checked = false; });
+
+            // With slice 0 removed the skimmer is skipped and the amplifiers still follow.
+            int errors = DDUtil_V3.Console.errCtr;
+            f.Expect("kat", "F14074;", () => f.Radio("slice 0 removed", "slice 1 Freq=7.0313"));
+            Assert.Equal(errors, DDUtil_V3.Console.errCtr);
+            f.Radio("slice 0 Freq=14.0742 DemodMode=USB Active=1 IsTransmitSlice=1", "pan 0 RFGain=10 CenterFreq=14.1");
+            Until(() => f6k.slice0 != null && f6k.slice0.Panadapter != null);
         }
 
         [Fact]
