@@ -108,8 +108,7 @@ namespace DDUtil_V3
                 // nothing is written to the radio.
                 if (_eq_select != EqualizerSelect.None)
                 {
-                    // Always writes true, whatever value was assigned.
-                    _equalizer.EQ_enabled = true;
+                    _equalizer.EQ_enabled = value;
                 }
 
                 RaisePropertyChanged("EQ_enabled");

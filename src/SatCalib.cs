@@ -163,7 +163,10 @@ namespace DDUtil_V3
             {
                 F6K.stF6K.this_radio.TXTune = false;
                 if (tuneCal != 0)
+                {
                     calOffset -= tuneCal;
+                    tuneCal = 0;
+                }
             }
             else
             {
