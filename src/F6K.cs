@@ -90,8 +90,7 @@ namespace DDUtil_V3
                 {
                     if (_closing == false)
                     {
-                        float ResultRounded = (float)(value);
-                        ResultRounded = (float)(Math.Round((double)value, 1));
+                        float ResultRounded = (float)Math.Round(value, 1);
                         if (ResultRounded == _meter_value) return;
                         _meter_value = ResultRounded;
                     }
@@ -239,8 +238,7 @@ namespace DDUtil_V3
             CreateClient(radio);
 
             string nVer = FlexVersion.ToString(stF6K.this_radio.Version);
-            string input = nVer;
-            string xVal = Regex.Replace(input, @"\d+", m => m.Value.PadLeft(2, '0'));
+            string xVal = Regex.Replace(nVer, @"\d+", m => m.Value.PadLeft(2, '0'));
             string nVal = xVal.Replace(".", "");
             ssdrVersion = Convert.ToInt32(nVal);
         }
@@ -265,7 +263,7 @@ namespace DDUtil_V3
                 // Meter data arrives in dBm; 10^((dBm-30)/10) gives watts. Example: 50 dBm gives
                 // 10^2 = 100 W, and 40 dBm gives 10 W.
                 double mw = Math.Pow(10, (value - 30d) / 10);
-                float ResultRounded = (float)(Math.Round(mw, 1));
+                float ResultRounded = (float)Math.Round(mw, 1);
                 // The displayed value is only pushed when the value rounded to 0.1 W changes, so
                 // steady power does not repaint the panel on every meter packet.
                 if (ResultRounded == _forwardPower) return;
@@ -805,7 +803,7 @@ namespace DDUtil_V3
             if (set.chkDebug) Setup.stSetup.WriteDebug(GetType().FullName, Setup.stSetup.GetCurrentMethod(), "Finish");
         }
 
-        private void radio_SliceAdded(Slice slc)
+        private void radio_SliceAdded(Slice s)
         {
             if (set.chkDebug) Setup.stSetup.WriteDebug(GetType().FullName, Setup.stSetup.GetCurrentMethod(), "Start");
 
@@ -813,7 +811,6 @@ namespace DDUtil_V3
             Meter pamdB = this_radio.FindMeterByName("+13.8B");
             if (this_radio != null)
             {
-                Slice s = slc;
                 if (s != null)
                 {
 
@@ -1268,7 +1265,6 @@ namespace DDUtil_V3
                 // Filter values are read and stored on every property change, not only when the
                 // filter changes.
                 Setup.stSetup.State["_ZZFI"] = FilterToZZFI(_mode0, _dspFilter0.ToString());
-                string b;
                 switch (e.PropertyName)
                 {
                     case "Active":
@@ -1289,8 +1285,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode0 = Setup.stSetup.memMode = slice0.DemodMode;
                             F6TuneStep(_mode0);
-                            b = "I000;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I000;");
                         }
                         break;
                     case "AGCMode":
@@ -1424,7 +1419,6 @@ namespace DDUtil_V3
 
         public void slice1_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            string b;
             try
             {
 
@@ -1460,8 +1454,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode1 = Setup.stSetup.memMode = slice1.DemodMode;
                             F6TuneStep(_mode1);
-                            b = "I001;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I001;");
                         }
                         break;
                     case "AGCMode":
@@ -1646,8 +1639,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode2 = Setup.stSetup.memMode = slice2.DemodMode;
                             F6TuneStep(_mode2);
-                            string b = "I010;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I010;");
                             _RXagcMode = slice2.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
 
@@ -1822,8 +1814,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode3 = Setup.stSetup.memMode = slice3.DemodMode;
                             F6TuneStep(_mode3);
-                            string b = "I011;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I011;");
                             _RXagcMode = slice3.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
                         }
@@ -1992,8 +1983,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode4 = Setup.stSetup.memMode = slice4.DemodMode;
                             F6TuneStep(_mode4);
-                            string b = "I100;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I100;");
                             _RXagcMode = slice4.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
                         }
@@ -2163,8 +2153,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode5 = Setup.stSetup.memMode = slice5.DemodMode;
                             F6TuneStep(_mode5);
-                            string b = "I101;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I101;");
                             _RXagcMode = slice5.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
                         }
@@ -2337,8 +2326,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode6 = Setup.stSetup.memMode = slice6.DemodMode;
                             F6TuneStep(_mode6);
-                            string b = "I110;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I110;");
                             _RXagcMode = slice6.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
                         }
@@ -2508,8 +2496,7 @@ namespace DDUtil_V3
                             Misc.stMisc.SetbtnSlice(_RXactiveSlice.ToString());
                             _RXmode = _mode7 = Setup.stSetup.memMode = slice7.DemodMode;
                             F6TuneStep(_mode7);
-                            string b = "I111;";
-                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write(b);
+                            if (Setup.stSetup.KnobPort.IsOpen) Setup.stSetup.KnobPort.Write("I111;");
                             _RXagcMode = slice7.AGCMode.ToString();
                             Misc.stMisc.SetbtnAGC(_RXagcMode.ToUpper());
                         }
@@ -2867,8 +2854,7 @@ namespace DDUtil_V3
         {
             // Inverse of FreqToCat: a Hz string becomes MHz. Example: "00014074000" gives 14.074.
             // Throws on text that is not a number.
-            double percFreq = Double.Parse(freq) / 1000000;
-            return percFreq;
+            return Double.Parse(freq) / 1000000;
         }
 
         public void BumpDial()
@@ -3270,7 +3256,7 @@ namespace DDUtil_V3
 
                         // Records the computed drive even when none was sent, in which case it is
                         // "000".
-                        Setup.stSetup.AutoDrivePwr = aPwr.ToString().ToString().PadLeft(3, '0');
+                        Setup.stSetup.AutoDrivePwr = aPwr.ToString().PadLeft(3, '0');
 
                         Misc.stMisc.btnByp.BackColor = Color.Lime;
                     }
