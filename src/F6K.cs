@@ -34,7 +34,7 @@ namespace DDUtil_V3
         public bool _mox;
         public string _rxAnt0, _rxAnt1;
         public string _txAnt0, _txAnt1;
-        public string[] arrraySlice = new string[8];
+        public string[] arraySlice = new string[8];
         #endregion
         #region Slices
         public Slice slice0, slice1, slice2, slice3, slice4, slice5, slice6, slice7;
@@ -66,7 +66,7 @@ namespace DDUtil_V3
         public string _RXagcMode, _RXmode;
         public string _TXmode;
         #endregion
-        #region Panandapter
+        #region Panadapter
         public Panadapter pan0, pan1, pan2, pan3, pan4, pan5, pan6, pan7;
         #endregion
         #region misc
@@ -2928,23 +2928,23 @@ namespace DDUtil_V3
         /// Maps a dBm reading to an S-unit string with 6 dB steps up to S9 and 10 dB steps above.
         /// Example: -100 dBm is S4 and -70 dBm is S9. Readings at or above -23 dBm give "??".
         /// </summary>
-        public string DbmToSmtr(float mv)
+        public string DbmToSmtr(float dbm)
         {
             string level = "";
-            if (mv < -121) level = "S0";
-            else if (mv >= -121 && mv < -115) level = "S1";
-            else if (mv >= -115 && mv < -109) level = "S2";
-            else if (mv >= -109 && mv < -103) level = "S3";
-            else if (mv >= -103 && mv < -97) level = "S4";
-            else if (mv >= -97 && mv < -91) level = "S5";
-            else if (mv >= -91 && mv < -85) level = "S6";
-            else if (mv >= -85 && mv < -79) level = "S7";
-            else if (mv >= -79 && mv < -73) level = "S8";
-            else if (mv >= -73 && mv < -63) level = "S9";
-            else if (mv >= -63 && mv < -53) level = "S9 +10";
-            else if (mv >= -53 && mv < -43) level = "S9 +20";
-            else if (mv >= -43 && mv < -33) level = "S9 +30";
-            else if (mv >= -33 && mv < -23) level = "S9 +40";
+            if (dbm < -121) level = "S0";
+            else if (dbm >= -121 && dbm < -115) level = "S1";
+            else if (dbm >= -115 && dbm < -109) level = "S2";
+            else if (dbm >= -109 && dbm < -103) level = "S3";
+            else if (dbm >= -103 && dbm < -97) level = "S4";
+            else if (dbm >= -97 && dbm < -91) level = "S5";
+            else if (dbm >= -91 && dbm < -85) level = "S6";
+            else if (dbm >= -85 && dbm < -79) level = "S7";
+            else if (dbm >= -79 && dbm < -73) level = "S8";
+            else if (dbm >= -73 && dbm < -63) level = "S9";
+            else if (dbm >= -63 && dbm < -53) level = "S9 +10";
+            else if (dbm >= -53 && dbm < -43) level = "S9 +20";
+            else if (dbm >= -43 && dbm < -33) level = "S9 +30";
+            else if (dbm >= -33 && dbm < -23) level = "S9 +40";
             else level = "??";
             return level;
         }
@@ -3058,7 +3058,7 @@ namespace DDUtil_V3
                 {
                     Setup.stSetup.lastBand = Setup.stSetup.band;
                     double aPwr;
-                    Boolean wrdSw;
+                    Boolean skipWrite;
                     double dPwr;
                     switch (Setup.stSetup.band)
                     {
@@ -3162,7 +3162,7 @@ namespace DDUtil_V3
                     if (Setup.stSetup.stsOper == true && Setup.stSetup.chkAutoDrv.Checked == true)
                     {
                         aPwr = 0;
-                        wrdSw = false;
+                        skipWrite = false;
                         // Outside expert mode the drive is not scaled by mode.
                         if (Setup.stSetup.chkAutoExpert.Checked == false) Setup.stSetup.modeFactor = 1;
                         if (Setup.stSetup.rbAmp1.Checked == true)
@@ -3205,7 +3205,7 @@ namespace DDUtil_V3
                                 default:
                                     // For a band with no stored power, such as 60 m here, nothing
                                     // is sent to the radio.
-                                    wrdSw = true;
+                                    skipWrite = true;
                                     break;
                             }
                         }
@@ -3244,12 +3244,12 @@ namespace DDUtil_V3
                                     aPwr = Convert.ToInt32(set.pwr10_2) * Setup.stSetup.modeFactor;
                                     break;
                                 default:
-                                    wrdSw = true;
+                                    skipWrite = true;
                                     break;
                             }
                         }
                         // Only sent when a band value was found; aPwr stays 0 otherwise.
-                        if (wrdSw == false)
+                        if (skipWrite == false)
                         {
                             Setup.stSetup.WriteToRadio("ZZPC" + Convert.ToInt32(aPwr).ToString().PadLeft(3, '0') + ";", 0);
                         }
@@ -3265,7 +3265,7 @@ namespace DDUtil_V3
                         // With the amplifier not operating, the bare-radio defaults are used, and
                         // 60 m has its own entry here.
                         dPwr = 0;
-                        wrdSw = false;
+                        skipWrite = false;
                         if (set.chkExpertBF == false) Setup.stSetup.modeFactorBF = 1;
 
                         switch (Setup.stSetup.band)
@@ -3304,11 +3304,11 @@ namespace DDUtil_V3
                                 dPwr = Convert.ToInt32(set.def10) * Setup.stSetup.modeFactorBF;
                                 break;
                             default:
-                                wrdSw = true;
+                                skipWrite = true;
                                 break;
                         }
 
-                        if (wrdSw == false)
+                        if (skipWrite == false)
                         {
                             Setup.stSetup.WriteToRadio("ZZPC" + Convert.ToInt32(dPwr).ToString().PadLeft(3, '0') + ";", 0);
                         }
