@@ -4,25 +4,25 @@ namespace DDUtil_V3
 {
     public class Caller
     {
-        string _kwCatcher;
-        string _zzCatcher;
+        string _kwCat;
+        string _zzCat;
 
         public Caller()
         {
-            // Reference fields already default to null, so _zzCatcher is also null until zzcat is
+            // Reference fields already default to null, so _zzCat is also null until zzcat is
             // assigned.
-            _kwCatcher = null;
+            _kwCat = null;
         }
 
         public string zzcat
         {
-            get { return _zzCatcher; }
-            set { _zzCatcher = value; }
+            get { return _zzCat; }
+            set { _zzCat = value; }
         }
         public string kwcat
         {
-            get { return _kwCatcher; }
-            set { _kwCatcher = value; }
+            get { return _kwCat; }
+            set { _kwCat = value; }
         }
         //　ポートのSerialPort型インスタンス
         SerialPort _port;

@@ -87,11 +87,11 @@ namespace DDUtil_V3 {
 
         }
 
-        private void KPA500_FormClosing(object sender, FormClosedEventArgs e) {
+        private void KPA500_FormClosed(object sender, FormClosedEventArgs e) {
 
         }
 
-        private void KPA500_FormClosing(object sender, CancelEventArgs e) {
+        private void KPA500_Closing(object sender, CancelEventArgs e) {
 
         }
         #endregion

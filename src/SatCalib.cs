@@ -619,5 +619,5 @@ namespace DDUtil_V3
 public class PortAccess
 {
     [DllImport("inpout32.dll", EntryPoint = "Out32")]
-    public static extern void Output(int adress, int value);
+    public static extern void Output(int address, int value);
 }

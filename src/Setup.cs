@@ -38,8 +38,6 @@ namespace DDUtil_V3
         private static readonly object logLock = new object();
         private string appDir = Path.GetDirectoryName(typeof(Setup).Assembly.Location);
 
-        private delegate void SetTextCallback(string text);
-
         public Setup()
         {
             InitializeComponent();
